@@ -74,10 +74,13 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
                     mErrMsg = "Cannot found Online ID for Forwarding Agent!";
                     return blnRet;
                 }
-                // The code writes the online ID back into the loaded row before the table is
+                // The code writes the online ID back into the loaded rows before the table is
                 // copied below. The XML therefore carries the online ID rather than the stored
                 // code, so this step must stay ahead of the copy.
-                _DRSet["FA"] = NewFAOnlineID;
+                foreach (DataRow _DRow in TradeDocSet.Tables[Table_ROTConfirm].Rows)
+                {
+                    _DRow["FA"] = NewFAOnlineID;
+                }
                 #endregion
 
                 #region XML Envelop
