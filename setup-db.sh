@@ -3,7 +3,11 @@
 # (role backend, password backend). Run as root.
 set -euo pipefail
 cd "$(dirname "$0")"
-pg_lsclusters -h | grep -q online || pg_ctlcluster "$(pg_lsclusters -h | awk 'NR==1{print $1}')" main start
+if ! pg_lsclusters -h | grep -q online; then
+  # A server that was killed leaves its socket lock behind; PostgreSQL refuses to start while its PID is in use.
+  rm -f /var/run/postgresql/.s.PGSQL.*.lock
+  pg_ctlcluster "$(pg_lsclusters -h | awk 'NR==1{print $1}')" main start
+fi
 su postgres -c "psql -v ON_ERROR_STOP=1 -q" <<'SQL'
 SET client_min_messages = warning;
 SELECT 'CREATE ROLE backend LOGIN PASSWORD ''backend''' WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'backend')\gexec
