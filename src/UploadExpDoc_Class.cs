@@ -28,6 +28,8 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
         {
             string From_FilePatch = FilePatch;
             FileInfo UploadFile = new FileInfo(From_FilePatch);
+            bool blnCopied = false;
+            ITransferService client = null;
             try
             {
                 // 1. Validate Online ID and Password
@@ -38,11 +40,12 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
 
                 // 2. Create File from FilePatch AT Local
                 UploadFile.CopyTo(FileName);
+                blnCopied = true;
                 UploadFile = new FileInfo(FileName);
 
                 System.ServiceModel.BasicHttpBinding binding = Webservice_Setting.CreateBasicHttpBinding();
                 System.ServiceModel.EndpointAddress endpoint = Webservice_Setting.CreateTransferService_EndPoint();
-                ITransferService client = new SolvoRio.PKNet_Haulage.Export_UploadClass.My1Port_WebService.TransferServiceClient(binding, endpoint);
+                client = new SolvoRio.PKNet_Haulage.Export_UploadClass.My1Port_WebService.TransferServiceClient(binding, endpoint);
 
                 Remote_FileInfo request = new Remote_FileInfo();
                 request.Sender_OnlineID = PKNet_UserProfile.PKNet_OnlineID;
@@ -56,6 +59,7 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
                     request.FileByteStream = stream;
                     client.UploadFile(request);
                 }
+                ((ICommunicationObject)client).Close();
                 if (File.Exists(FileName))
                 {
                     File.Delete(FileName);
@@ -64,8 +68,12 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
             }
             catch (Exception ex)
             {
+                if (client != null)
+                {
+                    ((ICommunicationObject)client).Abort();
+                }
                 MessageBox.Show("Fail to Upload File, error:" + ex.Message, "Upload File", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                if (File.Exists(FileName))
+                if (blnCopied && File.Exists(FileName))
                 {
                     File.Delete(FileName);
                 }
@@ -87,6 +95,7 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
             loginProfile.Password = PKNet_UserProfile.PKNet_Password;
 
             _LoginResult = client.ValidateLoginInfo(loginProfile);
+            ((ICommunicationObject)client).Close();
             bool isAdmin = _LoginResult.isAdmin;
             if (!_LoginResult.isSuccessLogin)
             {
