@@ -26,8 +26,7 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
         /// <returns></returns>
         public static bool UploadFile_ToHost(string FilePatch, string FileName, string Doc_GUID, string Doc_Type)
         {
-            string From_FilePatch = FilePatch;
-            FileInfo UploadFile = new FileInfo(From_FilePatch);
+            FileInfo UploadFile = new FileInfo(FilePatch);
             bool blnCopied = false;
             ITransferService client = null;
             try
@@ -89,14 +88,12 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
             ITransferService client = new SolvoRio.PKNet_Haulage.Export_UploadClass.My1Port_WebService.TransferServiceClient(binding, endpoint);
 
             LoginProfile loginProfile = new LoginProfile();
-            RemoteLoginProfile _LoginResult = new RemoteLoginProfile();
             loginProfile.Online_ID = PKNet_UserProfile.PKNet_OnlineID;
             loginProfile.UserID = PKNet_UserProfile.PKNet_UserID;
             loginProfile.Password = PKNet_UserProfile.PKNet_Password;
 
-            _LoginResult = client.ValidateLoginInfo(loginProfile);
+            RemoteLoginProfile _LoginResult = client.ValidateLoginInfo(loginProfile);
             ((ICommunicationObject)client).Close();
-            bool isAdmin = _LoginResult.isAdmin;
             if (!_LoginResult.isSuccessLogin)
             {
                 MessageBox.Show(_LoginResult.Message, "Upload File", MessageBoxButtons.OK, MessageBoxIcon.Error);
