@@ -143,7 +143,6 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
         /// </summary>
         public static string XML_FileName()
         {
-            string XMLFileName = "";
             //Create the random xml file name
             Random Rnd = new Random();
             // Next(5) gives a single digit from 0 to 4. It only lowers the chance of two names
@@ -151,8 +150,7 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
             int rndNumber = Rnd.Next(5);
             // The millisecond is padded to three digits. For example, millisecond 45 and a random
             // digit of 1 append "0451" after the 14-digit timestamp.
-            XMLFileName = "APERAK_ECT" + DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + rndNumber;
-            return XMLFileName;
+            return "APERAK_ECT" + DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + rndNumber;
         }
     }
 }

@@ -156,7 +156,6 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
         /// </summary>
         public static string XML_FileName()
         {
-            string XMLFileName = "";
             //Create the random xml file name
             Random Rnd = new Random();
             // Next(5) gives a single digit from 0 to 4. It only lowers the chance of two names
@@ -164,8 +163,7 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
             int rndNumber = Rnd.Next(5);
             // The millisecond is padded to three digits. For example, millisecond 7 and a random
             // digit of 3 append "0073" after the 14-digit timestamp.
-            XMLFileName = "IFTMIN_ACK" + DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + rndNumber;
-            return XMLFileName;
+            return "IFTMIN_ACK" + DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + rndNumber;
         }
     }
 }

@@ -153,7 +153,6 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
         /// </summary>
         public static string XML_FileName()
         {
-            string XMLFileName = "";
             //Create the random xml file name
             Random Rnd = new Random();
             // Next(5) gives a single digit from 0 to 4. It only lowers the chance of two names
@@ -161,8 +160,7 @@ namespace SolvoRio.PKNet_Haulage.Export_UploadClass
             int rndNumber = Rnd.Next(5);
             // The millisecond is padded to three digits. For example, millisecond 300 and a random
             // digit of 0 append "3000" after the 14-digit timestamp.
-            XMLFileName = "APERAK_LPP" + DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + rndNumber;
-            return XMLFileName;
+            return "APERAK_LPP" + DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + rndNumber;
         }
     }
 }
